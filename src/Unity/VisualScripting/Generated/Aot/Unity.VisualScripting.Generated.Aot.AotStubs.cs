@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot{
     /// with them the code they pull in.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the == operator reachable from visual scripts for EventTrigger. EventTrigger
