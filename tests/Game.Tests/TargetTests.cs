@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -57,42 +58,32 @@ public class TargetTests : SceneTest
     }
 
     [Fact]
-    public void TheControllerKeepsFiveEnemiesInTheSpawnArea()
+    public void TheControllerRefillsItsFiveSlotsOnTheNextFrameWithTheThreeKindsInTheSpawnArea()
     {
         GameObject fireball = Arena.Fireball();
         Arena.Controller(Arena.Enemy(fireball), Arena.Spider("SandSpider", fireball), Arena.Spider("BlackWidow", fireball));
+        List<string> kinds = new List<string>();
 
-        Step();
-
-        GameObject[] enemies = Enemies();
-        Assert.Equal(5, enemies.Length);
-        foreach (GameObject enemy in enemies)
+        for (int round = 0; round < 10; round++)
         {
-            Assert.Contains(enemy.name, new[] { "Enemy(Clone)", "SandSpider(Clone)", "BlackWidow(Clone)" });
-            Vector3 position = enemy.transform.position;
-            Assert.InRange(position.x, -15, 0);
-            Assert.Equal(-1.3f, position.y);
-            Assert.InRange(position.z, -10, 0);
-            float heading = enemy.transform.localEulerAngles.y;
-            Assert.Equal(MathF.Round(heading), heading, 0.01f);
+            Step();
+            GameObject[] enemies = Enemies();
+            Assert.Equal(5, enemies.Length);
+            foreach (GameObject enemy in enemies)
+            {
+                kinds.Add(enemy.name);
+                Vector3 position = enemy.transform.position;
+                Assert.InRange(position.x, -15, 0);
+                Assert.Equal(-1.3f, position.y);
+                Assert.InRange(position.z, -10, 0);
+                float heading = enemy.transform.localEulerAngles.y;
+                Assert.Equal(MathF.Round(heading), heading, 0.01f);
+                Object.Destroy(enemy);
+            }
+            Step();
         }
-    }
 
-    [Fact]
-    public void ADestroyedEnemysSlotIsRefilledOnTheNextFrame()
-    {
-        GameObject fireball = Arena.Fireball();
-        Arena.Controller(Arena.Enemy(fireball), Arena.Spider("SandSpider", fireball), Arena.Spider("BlackWidow", fireball));
-        Step();
-        GameObject destroyed = Enemies()[2];
-
-        Object.Destroy(destroyed);
-        Step();
-        Assert.Equal(4, Enemies().Length);
-        Step();
-
-        Assert.Equal(5, Enemies().Length);
-        Assert.DoesNotContain(destroyed, Enemies());
+        Assert.Equal(new[] { "BlackWidow(Clone)", "Enemy(Clone)", "SandSpider(Clone)" }, kinds.Distinct().OrderBy(kind => kind));
     }
 
     private static GameObject[] Enemies() => Engine.Scene().Where(obj => obj.name.EndsWith("(Clone)") && obj.name != "Fireball(Clone)").ToArray();
