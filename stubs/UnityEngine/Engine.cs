@@ -110,14 +110,17 @@ namespace UnityEngine
                         touching.Add((a, b));
                         if (!_touching.Contains((a, b)))
                         {
-                            a.gameObject.components.OfType<MonoBehaviour>().ToList().ForEach(script => Send(script, "OnTriggerEnter", b));
-                            b.gameObject.components.OfType<MonoBehaviour>().ToList().ForEach(script => Send(script, "OnTriggerEnter", a));
+                            Enter(a, b);
+                            Enter(b, a);
                         }
                     }
                 }
             }
             _touching = touching;
         }
+
+        private static void Enter(Collider trigger, Collider other) =>
+            trigger.gameObject.components.OfType<MonoBehaviour>().ToList().ForEach(script => Send(script, "OnTriggerEnter", other));
 
         /// <summary>Calls a script's message; as in Unity, an exception is logged and the frame goes on.</summary>
         private static void Send(MonoBehaviour script, string message, params object[] args)
