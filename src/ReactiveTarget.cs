@@ -5,6 +5,8 @@ using Random = UnityEngine.Random;
 
 public class ReactiveTarget : MonoBehaviour
 {
+    private bool _dead;
+
     void Start()
     {
         
@@ -19,6 +21,12 @@ public class ReactiveTarget : MonoBehaviour
         WanderingAI wanderingAI = GetComponent<WanderingAI>();
         SpiderAI spiderAI = GetComponent<SpiderAI>();
         
+        // A target already dying ignores further hits.
+        if (_dead)
+        {
+            return;
+        }
+
         // A wandering AI is checked before a spider, and an object with neither ignores the hit.
         if (wanderingAI != null)
         {
@@ -37,6 +45,8 @@ public class ReactiveTarget : MonoBehaviour
     /// </summary>
     private IEnumerator Die(int option)
     {
+        _dead = true;
+
         // Zombie death
         if(option == 0)
         {

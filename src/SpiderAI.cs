@@ -47,7 +47,7 @@ public class SpiderAI : MonoBehaviour
         RaycastHit hit;
         
         
-        if (Physics.SphereCast(rayForward, 0.75f, out hit))
+        if (_alive && Physics.SphereCast(rayForward, 0.75f, out hit))
         {
             if (hit.transform.gameObject.GetComponent<PlayerCharacter>())
             {
@@ -66,7 +66,7 @@ public class SpiderAI : MonoBehaviour
             }
         }
         
-        if (Physics.SphereCast(rayBackward, 0.75f, out hit))
+        if (_alive && Physics.SphereCast(rayBackward, 0.75f, out hit))
         {
             if (hit.transform.gameObject.GetComponent<PlayerCharacter>())
             {

@@ -26,7 +26,7 @@ public class WanderingAI : MonoBehaviour
 
         // The 0.75 radius cast covers the body's width; a non-player hit at obstacleRange or
         // farther causes no turn.
-        if (Physics.SphereCast(ray, 0.75f, out hit))
+        if (_alive && Physics.SphereCast(ray, 0.75f, out hit))
         {
             GameObject hitObject = hit.transform.gameObject;
             

@@ -58,6 +58,23 @@ public class SpiderAITests : SceneTest
     }
 
     [Fact]
+    public void ADeadSpiderNeitherShootsNorTurns()
+    {
+        Floor();
+        Arena.Player(new Vector3(0, -1.3f, 10));
+        GameObject spider = Spawn(Arena.Spider("SandSpider", Arena.Fireball()), new Vector3(0, -1.3f, 0));
+        Step();
+        spider.GetComponent<ReactiveTarget>().ReactToHit();
+        Arena.Player(new Vector3(0, -1.3f, -8));
+
+        Step(60);
+
+        Assert.Single(Log, line => line.StartsWith("Player was located"));
+        Assert.Empty(Named("Fireball(Clone)"));
+        Assert.Equal(0, spider.transform.localEulerAngles.y);
+    }
+
+    [Fact]
     public void ASpiderWithNoAnimatorLogsIt()
     {
         new GameObject("Spider").AddComponent<SpiderAI>();

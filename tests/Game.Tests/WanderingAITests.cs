@@ -40,4 +40,18 @@ public class WanderingAITests : SceneTest
         float heading = enemy.transform.localEulerAngles.y;
         Assert.True(heading > 250 || heading > 0 && heading < 110, $"heading {heading}");
     }
+
+    [Fact]
+    public void ADeadEnemyThrowsNoFireballAtAPlayerAhead()
+    {
+        GameObject enemy = Spawn(Arena.Enemy(Arena.Fireball()), new Vector3(0, -1.3f, 0));
+        Step();
+        enemy.GetComponent<ReactiveTarget>().ReactToHit();
+        Arena.Player(enemy.transform.TransformPoint(0, 0, 4));
+
+        Step();
+
+        Assert.Empty(Log);
+        Assert.Empty(Named("Fireball(Clone)"));
+    }
 }
