@@ -18,15 +18,15 @@ public class ReactiveTarget : MonoBehaviour
 
     public void ReactToHit()
     {
-        WanderingAI wanderingAI = GetComponent<WanderingAI>();
-        SpiderAI spiderAI = GetComponent<SpiderAI>();
-        
         // A target already dying ignores further hits.
         if (_dead)
         {
             return;
         }
 
+        WanderingAI wanderingAI = GetComponent<WanderingAI>();
+        SpiderAI spiderAI = GetComponent<SpiderAI>();
+        
         // A wandering AI is checked before a spider, and an object with neither ignores the hit.
         if (wanderingAI != null)
         {
